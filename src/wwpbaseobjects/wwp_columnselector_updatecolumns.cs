@@ -1,0 +1,52 @@
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs.wwpbaseobjects {
+   public class wwp_columnselector_updatecolumns : GXProcedure
+   {
+      public wwp_columnselector_updatecolumns( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( ref SdtWWPColumnsSelector aP0_SavedColumnsSelector ,
+                           ref SdtWWPColumnsSelector aP1_ColumnsSelector )
+      {
+         this.AV8SavedColumnsSelector = aP0_SavedColumnsSelector;
+         this.AV9ColumnsSelector = aP1_ColumnsSelector;
+         executePrivate();
+      }
+
+      void executePrivate( )
+      {
+         /* Each built column takes the visibility and order saved for the column of its name. */
+         AV12GXV1 = 1;
+         while ( AV12GXV1 <= AV9ColumnsSelector.gxTpr_Columns.Count )
+         {
+            AV10Column = AV9ColumnsSelector.gxTpr_Columns.Item(AV12GXV1);
+            AV13GXV2 = 1;
+            while ( AV13GXV2 <= AV8SavedColumnsSelector.gxTpr_Columns.Count )
+            {
+               AV11SavedColumn = AV8SavedColumnsSelector.gxTpr_Columns.Item(AV13GXV2);
+               if ( StringUtil.StrCmp(AV11SavedColumn.gxTpr_Columnname, AV10Column.gxTpr_Columnname) == 0 )
+               {
+                  AV10Column.gxTpr_Isvisible = AV11SavedColumn.gxTpr_Isvisible;
+                  AV10Column.gxTpr_Order = AV11SavedColumn.gxTpr_Order;
+                  break;
+               }
+               AV13GXV2 = (int)(AV13GXV2+1);
+            }
+            AV12GXV1 = (int)(AV12GXV1+1);
+         }
+      }
+
+      private int AV12GXV1 ;
+      private int AV13GXV2 ;
+      private SdtWWPColumnsSelector AV8SavedColumnsSelector ;
+      private SdtWWPColumnsSelector AV9ColumnsSelector ;
+      private SdtWWPColumnsSelector_Column AV10Column ;
+      private SdtWWPColumnsSelector_Column AV11SavedColumn ;
+   }
+
+}
