@@ -4,11 +4,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GeneXus.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
+using GeneXus.Configuration;
 using GeneXus.Data;
 
 namespace GeneXus.Application

@@ -1,9 +1,9 @@
 // Stand-in for the generated code's runtime (namespace GeneXus.Encryption): the keys, and the
 // encryption of a text to Base64 with one of them (AES).
 using System;
-using GeneXus.Configuration;
 using System.Security.Cryptography;
 using System.Text;
+using GeneXus.Configuration;
 
 namespace GeneXus.Encryption
 {

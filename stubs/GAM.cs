@@ -2,9 +2,9 @@
 // (GAMUser), else the settings' GAMUser; the functionality keys granted to a user are the
 // comma-separated list of the setting GAMKeys.<user>.
 using System;
-using GeneXus.Configuration;
 using System.Linq;
 using GeneXus.Application;
+using GeneXus.Configuration;
 
 namespace GeneXus.Security
 {
