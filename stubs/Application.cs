@@ -41,7 +41,6 @@ namespace GeneXus.Application
    {
       private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
       private readonly LocalUtil _localUtil = new LocalUtil();
-      private string theme;
 
       public GxContext( )
       {
@@ -58,9 +57,9 @@ namespace GeneXus.Application
       // The application folder; unset, it is the web application's, else the settings' AppPath.
       public string PhysicalPath { get; set; }
 
+      // A procedure sends a file or text, so no page takes a theme.
       public void SetDefaultTheme( string theme )
       {
-         this.theme = theme;
       }
 
       public string GetCookie( string name )
