@@ -1,26 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Configuration;
-using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Midpoint;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Programs;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
-using System.IO;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Web.SessionState;
 namespace GeneXus.Programs {
 	public partial class garlazo : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 	{

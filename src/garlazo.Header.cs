@@ -1,15 +1,5 @@
-using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Application;
-using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Data.ADO;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Search;
-using GeneXus.File;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class garlazo : GXWebProcedure, IRequiresSessionState

@@ -1,14 +1,8 @@
 using System;
-using System.Drawing.Imaging;
-using System.Xml.Serialization;
-using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
    public partial class garlazo : GXWebProcedure, System.Web.SessionState.IRequiresSessionState

@@ -1,7 +1,6 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
-using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class garlazo : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {

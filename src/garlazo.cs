@@ -1,17 +1,9 @@
 using System;
-using System.Web.UI;
-using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Messages;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
