@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
 			// before the decrypt below, which reads it back to derive GXKey.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
 			{
-				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", (System.DateTime)(DateTime.MinValue), "", (int)(context.GetHttpSecure( )));
+				gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( GeneXus.Encryption.Crypto.GetEncryptionKey( ), GeneXus.Encryption.Crypto.GetServerKey( )), "", DateTime.MinValue, "", context.GetHttpSecure( ));
 			}
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey( ));
 			// The first web parameter is read only when no parameters have been parsed yet.
@@ -111,11 +111,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		void executePrivate( )
 		{
-			// The authorization call returns its result through an out parameter, so the flag goes
-			// through GXt_boolean1 and is copied back afterwards.
-			GXt_boolean1 = AV8IsAuthorized;
-			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "renretia_ordenes_reparacionww_Execute", out  GXt_boolean1) ;
-			AV8IsAuthorized = GXt_boolean1;
+			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "renretia_ordenes_reparacionww_Execute", out  AV8IsAuthorized) ;
 			if ( AV8IsAuthorized )
 			{
 				new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV9WWPContext) ;
@@ -126,31 +122,31 @@ namespace GeneXus.Programs {
 				if ( returnInSub )
 				{
 					cleanup();
-					if (true) return;
+					return;
 				}
 				S201 ();
 				if ( returnInSub )
 				{
 					cleanup();
-					if (true) return;
+					return;
 				}
 				S141 ();
 				if ( returnInSub )
 				{
 					cleanup();
-					if (true) return;
+					return;
 				}
 				S161 ();
 				if ( returnInSub )
 				{
 					cleanup();
-					if (true) return;
+					return;
 				}
 				S191 ();
 				if ( returnInSub )
 				{
 					cleanup();
-					if (true) return;
+					return;
 				}
 			}
 			// Any redirect requested during the run is issued here, and wjLoc is cleared so it is
@@ -174,7 +170,7 @@ namespace GeneXus.Programs {
 			AV14Random = (int)(NumberUtil.Random( )*10000);
 			// Str pads the number to width 8 with no decimals, and Trim removes the padding. For
 			// 4271 the name becomes "GarlaZo-4271.csv".
-			AV12Filename = "GarlaZo-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+			AV12Filename = "GarlaZo-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
 			AV11TextFile.Source = AV12Filename;
 			AV11TextFile.Create();
 			// S121 runs after each file operation. If it sets returnInSub, the remaining steps
@@ -198,7 +194,7 @@ namespace GeneXus.Programs {
 			if ( AV45GridState.gxTpr_Dynamicfilters.Count >= 1 )
 			{
 				// Items in the filter collection are 1-based, so Item(1) is the first filter.
-				AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(1));
+				AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(1);
 				AV32DynamicFiltersSelector1 = AV43GridStateDynamicFilter.gxTpr_Selected;
 				// A selector that matches none of these names assigns nothing, not even the
 				// operator. The operator is copied only together with a recognized value.
@@ -313,7 +309,7 @@ namespace GeneXus.Programs {
 				{
 					// No enabled flag is set for slot 1 here; only slots 2 and 3 get one.
 					AV35DynamicFiltersEnabled2 = true;
-					AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(2));
+					AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(2);
 					AV36DynamicFiltersSelector2 = AV43GridStateDynamicFilter.gxTpr_Selected;
 					if ( StringUtil.StrCmp(AV36DynamicFiltersSelector2, "TBCOUNTRY") == 0 )
 					{
@@ -420,7 +416,7 @@ namespace GeneXus.Programs {
 					if ( AV45GridState.gxTpr_Dynamicfilters.Count >= 3 )
 					{
 						AV39DynamicFiltersEnabled3 = true;
-						AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(3));
+						AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(3);
 						AV40DynamicFiltersSelector3 = AV43GridStateDynamicFilter.gxTpr_Selected;
 						if ( StringUtil.StrCmp(AV40DynamicFiltersSelector3, "TBCOUNTRY") == 0 )
 						{

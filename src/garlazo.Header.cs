@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
                return;
             }
          }
-         ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)(AV16ColumnsSelector.gxTpr_Columns.Item(8))).gxTpr_Isvisible = false;
+         AV16ColumnsSelector.gxTpr_Columns.Item(8).gxTpr_Isvisible = false;
          // A new column object is created for each detail column. Reusing one object would add the
          // same instance over and over, and every entry would end up with the last name and order.
          AV18ColumnsSelector_Column = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column(context);
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
          {
             // Visibility is read from the sorted list, so the header follows the final column
             // order.
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV235GXV1));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV235GXV1);
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
                // A ";" inside a display name is turned into "," so that it can't split one header
@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
             }
             // The counter is an int, while Order is a short. A list with more than 32767 columns
             // would overflow Order, not this counter.
-            AV235GXV1 = (int)(AV235GXV1+1);
+            AV235GXV1 = AV235GXV1+1;
          }
          // If no column is visible the line stays empty and no header row is written at all. That
          // is different from writing a blank line, so any reader that expects a first line should

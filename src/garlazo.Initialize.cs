@@ -468,7 +468,6 @@ namespace GeneXus.Programs
          AV28HttpResponse = new GxHttpResponse( context);
          AV13ErrorMessage = "";
          AV21UserCustomValue = "";
-         GXt_char2 = "";
          // This is a second selector kept apart from the first, so one can be rebuilt without
          // disturbing the other.
          AV17ColumnsSelectorAux = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);

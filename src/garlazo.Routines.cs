@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
             // The flag tells the calling routine that the response is finished and it must return
             // without doing more work.
             returnInSub = true;
-            if (true) return;
+            return;
          }
       }
 
@@ -91,9 +91,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "OR_FechaDocumentoVenta",  "",  "Fecha Documento Venta",  true,  "");
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "OR_CargaFecha",  "",  "Carga Fecha",  true,  "");
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "OR_CargaHora",  "",  "Carga Hora",  true,  "");
-         GXt_char2 = AV21UserCustomValue;
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "RENRETIA_ORDENES_REPARACIONWWColumnsSelector", out  GXt_char2) ;
-         AV21UserCustomValue = GXt_char2;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "RENRETIA_ORDENES_REPARACIONWWColumnsSelector", out  AV21UserCustomValue) ;
          // With no saved state, or only blanks, the default visibility above is used unchanged.
          if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) ) )
          {
@@ -125,7 +123,7 @@ namespace GeneXus.Programs {
          // an empty list leaves every filter variable unchanged.
          while ( AV350GXV3 <= AV45GridState.gxTpr_Filtervalues.Count )
          {
-            AV46GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV45GridState.gxTpr_Filtervalues.Item(AV350GXV3));
+            AV46GridStateFilterValue = AV45GridState.gxTpr_Filtervalues.Item(AV350GXV3);
             // Names are matched exactly, so a filter whose name is not listed here is ignored. If
             // a name appears twice, the later value overwrites the earlier one.
             if ( StringUtil.StrCmp(AV46GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
@@ -266,7 +264,7 @@ namespace GeneXus.Programs {
             {
                AV166TFOR_CargaHora_Sel = AV46GridStateFilterValue.gxTpr_Value;
             }
-            AV350GXV3 = (int)(AV350GXV3+1);
+            AV350GXV3 = AV350GXV3+1;
          }
          // Once all the saved filters and the sort order are loaded, S131 runs. If it stops the
          // request, this routine returns straight away.
@@ -618,7 +616,7 @@ namespace GeneXus.Programs {
             AV349GXV2 = 1;
             while ( AV349GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
             {
-               AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV349GXV2));
+               AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV349GXV2);
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
                   if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
@@ -635,7 +633,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_CodigoTaller") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( (decimal)(A361OR_CodigoTaller), 10, 0));
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A361OR_CodigoTaller, 10, 0));
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_CodigoMarca") == 0 )
                   {
@@ -655,11 +653,11 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_NOrden") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( (decimal)(A360OR_NOrden), 10, 0));
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A360OR_NOrden, 10, 0));
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_NDocumentoVenta") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( (decimal)(A390OR_NDocumentoVenta), 10, 0));
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A390OR_NDocumentoVenta, 10, 0));
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_VIN") == 0 )
                   {
@@ -683,7 +681,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_Homologado") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( (decimal)(A980OR_Homologado), 4, 0));
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A980OR_Homologado, 4, 0));
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_FechaIngreso") == 0 )
                   {
@@ -855,36 +853,33 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_Kilometraje") == 0 )
                   {
-                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( (decimal)(A373OR_Kilometraje), 10, 0));
+                     AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A373OR_Kilometraje, 10, 0));
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OR_MontoTotal_MOM") == 0 )
                   {
                      AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.Trim( StringUtil.Str( A377OR_MontoTotal_MOM, 18, 2));
                   }
                }
-               AV349GXV2 = (int)(AV349GXV2+1);
+               AV349GXV2 = AV349GXV2+1;
             }
             S172 ();
             if ( returnInSub )
             {
                pr_default.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             AV11TextFile.WriteLine(StringUtil.Substring( AV15TextFileLine, 2, -1));
             S182 ();
             if ( returnInSub )
             {
                pr_default.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             S121 ();
             if ( returnInSub )
             {
                pr_default.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             pr_default.readNext(0);
          }
@@ -911,7 +906,7 @@ namespace GeneXus.Programs {
          // is called from another program, the caller's connections stay open.
          if ( IsMain )
          {
-            context.CloseConnections(); ;
+            context.CloseConnections();
          }
          ExitApp();
       }

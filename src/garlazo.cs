@@ -188,7 +188,6 @@ namespace GeneXus.Programs {
       private string A1188OR_CargaHora ;
       private string A536OR_TelefonoFijoCliente ;
       private string A537OR_TelefonoMovilCliente ;
-      private string GXt_char2 ;
       private DateTime AV199OR_FechaIngreso1 ;
       private DateTime AV200OR_FechaIngreso_To1 ;
       private DateTime AV201OR_FechaDocumentoVenta1 ;
@@ -247,7 +246,6 @@ namespace GeneXus.Programs {
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool AV8IsAuthorized ;
-      private bool GXt_boolean1 ;
       private bool returnInSub ;
       private bool AV35DynamicFiltersEnabled2 ;
       private bool AV39DynamicFiltersEnabled3 ;

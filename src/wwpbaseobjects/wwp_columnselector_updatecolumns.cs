@@ -35,9 +35,9 @@ namespace GeneXus.Programs.wwpbaseobjects {
                   AV10Column.gxTpr_Order = AV11SavedColumn.gxTpr_Order;
                   break;
                }
-               AV13GXV2 = (int)(AV13GXV2+1);
+               AV13GXV2 = AV13GXV2+1;
             }
-            AV12GXV1 = (int)(AV12GXV1+1);
+            AV12GXV1 = AV12GXV1+1;
          }
       }
 
